@@ -9,6 +9,11 @@ public class GameController : MonoBehaviour
 
     public Transform spawn;
 
+    void Awake()
+    {
+        Instance = this;
+    }
+
     public void GameOver()
     {
         // Adds the level's points to the total coins before the scene reload, so they carry over

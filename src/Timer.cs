@@ -13,6 +13,11 @@ public class Timer : MonoBehaviour
         set => time = value;
     }
 
+    void Start()
+    {
+        StartCoroutine(StartCountdown());
+    }
+
     IEnumerator StartCountdown()
     {
         // Counts down in whole seconds; a start value of zero or less goes straight to the menu.
