@@ -4,8 +4,8 @@ public class AnimatorController : MonoBehaviour
 {
     public void TurnOff()
     {
-        // Both flags are set false together, which switches off each animation state.
-        GetComponent<Animator>().SetBool("GreenOff", false);
-        GetComponent<Animator>().SetBool("BlueOff", false);
+        // Both Off flags are set true together, which switches off each animation state.
+        GetComponent<Animator>().SetBool("GreenOff", true);
+        GetComponent<Animator>().SetBool("BlueOff", true);
     }
 }

@@ -25,7 +25,7 @@ public class JobTests
     [Theory]
     [InlineData("LoadNextScene", "Scene loaded: Level 1\n")]
     [InlineData("MENU", "Scene loaded: Menu\n")]
-    [InlineData("TurnOff", "Animator GreenOff: False\nAnimator BlueOff: False\n")]
+    [InlineData("TurnOff", "Animator GreenOff: True\nAnimator BlueOff: True\n")]
     [InlineData("DeactivateBubble", "SetActive: False\n")]
     public void MessageShowsItsResult(string message, string shown) => Assert.Equal(shown, Send(message));
 
