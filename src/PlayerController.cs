@@ -1,5 +1,4 @@
 using UnityEngine;
-using Microsoft.Win32.SafeHandles;
 
 /// <summary>
 /// STUDENT'S EXERCISE: Create your own player controls. Likely, your graduate project will use different aspects of player controls. Use this asset as a reference only.
