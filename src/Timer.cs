@@ -23,7 +23,7 @@ public class Timer : MonoBehaviour
         // Counts down in whole seconds; a start value of zero or less goes straight to the menu.
         while (TimeLeft > 0)
         {
-            UnityEngine.Debug.Log("Time Left: " + TimeLeft);
+            Debug.Log("Time Left: " + TimeLeft);
             yield return new WaitForSeconds(1f);
             // Subtracts one per second, so a fractional start finishes below zero.
             TimeLeft--;
